@@ -25,6 +25,51 @@ namespace FENRERIO
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class FENRERIO : Microsoft.Office.Tools.Outlook.OutlookAddInBase
     {
+        #region Fields
+
+        private const string apiSMSOK = "SMS OK:";
+        private const string apiSMSERROR = "SMS ERROR:";
+
+        private bool fInitialized;
+        private string fLicenceKeyStr;
+        private System.Threading.Timer TimerStartupInit;
+        private System.Threading.Timer TimerDLRPull;
+        private RibbonCustomManager Ribbon;
+        private TripleDESCryptoServiceProvider TripleDes;
+
+        private string Setting_UserID;
+        private string Setting_UserPass;
+        private string Setting_Source;
+        private string Setting_MSISDN;
+        private string Setting_AllowedMSISDNSchema;
+        private bool Setting_EnableSettingPass;
+        private string Setting_SettingPass;
+        private bool Setting_EnabledComposerSourceEditor;
+        private bool Setting_EnableMaxMessageCountEditor;
+        private int Setting_VisibilityComposerSourceEditor;
+        private int Setting_UserContcatMaxMessageCount;
+        private bool Setting_EnablePrepaidInfo;
+        private bool Setting_Validated;
+        private bool Setting_AccInfoSenderEnabled;
+        private bool Setting_AccInfoReceiverEnabled;
+        private bool Setting_AccInfoPrepaidEnabled;
+        private double Setting_AccInfoPrepaidBalance;
+        private bool Setting_AccInfoFixedSenderEnabled;
+        private string Setting_AccInfoFixedSenderValue;
+        private string Setting_DefaultCountryPrefix;
+        private bool Setting_AllowShortCodeAsSourceID;
+        private bool Setting_AllowLandlineAsSourceID;
+        private int Setting_MaxContcatMessageCount;
+        private int Setting_ReceiverPullIntervall;
+        private int Setting_ReceiverPullStartupDelay;
+        private int Setting_ReceiverPullSendDelay;
+        private int Setting_DLRPullIntervall;
+        private int Setting_DLRPullStartupDelay;
+        private int Setting_DLRPullSendDelay;
+        private string Setting_GatewayURL;
+
+        #endregion
+
         private void FENRERIO_Startup(object sender, EventArgs e)
         {
             fInitialized = false;
@@ -111,7 +156,7 @@ namespace FENRERIO
                                 string apiData = "userid=" + Uri.EscapeDataString(Setting_UserID) + "&password=" + Uri.EscapeDataString(Setting_UserPass) + "&smsid=" + Uri.EscapeDataString(oSMSStorage.UserProperties["SMSID"].Value.Trim()) + "&mpt=Outlook2013&mpl=" + Uri.EscapeDataString(fLicenceKeyStr) + "&mpv=" + Uri.EscapeDataString(Assembly.GetExecutingAssembly().GetName().Version.ToString());
 
                                 var webRequestData = new WebClient();
-                                string apiResult = webRequestData.DownloadString("https://gw1.sms-gateway.example/smsstatus.php?" + apiData);
+                                string apiResult = webRequestData.DownloadString(Setting_GatewayURL + "smsstatus.php?" + apiData);
                                 if (apiResult == string.Empty)
                                 {
                                     if (CurDate > oSMSStorage.UserProperties["SendDate"].Value.AddDays(2))
@@ -326,6 +371,7 @@ namespace FENRERIO
             Setting_DLRPullIntervall = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "DLRPullIntervall", 300000));
             Setting_DLRPullStartupDelay = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "DLRPullStartupDelay", 30000));
             Setting_DLRPullSendDelay = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "DLRPullSendDelay", 30000));
+            Setting_GatewayURL = (string)Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "GatewayURL", "https://gw1.sms-gateway.example/");
         }
 
         public void saveSettings(Boolean saveExt = false)
@@ -372,7 +418,7 @@ namespace FENRERIO
                 Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "AllowShortCodeAsSourceID", Setting_AllowShortCodeAsSourceID, RegistryValueKind.DWord);
                 Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "AllowLandlineAsSourceID", Setting_AllowLandlineAsSourceID, RegistryValueKind.DWord);
 
-                Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "MaxContcatMessageCount", Setting_MaxContcatMessageCount, RegistryValueKind.DWord);
+                Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "MaxConcatMessageCount", Setting_MaxContcatMessageCount, RegistryValueKind.DWord);
             }
         }
 
@@ -464,7 +510,7 @@ namespace FENRERIO
                 string apiData = "userid=" + Uri.EscapeDataString(aUserID) + "&password=" + Uri.EscapeDataString(aUserPass) + "&mpinternal=2&mpt=Outlook2013&mpl=" + Uri.EscapeDataString(fLicenceKeyStr) + "&mpv=" + Uri.EscapeDataString(Assembly.GetExecutingAssembly().GetName().Version.ToString());
 
                 var webRequestData = new WebClient();
-                string apiResult = webRequestData.DownloadString("https://gw1.sms-gateway.example/smssender.php?" + apiData);
+                string apiResult = webRequestData.DownloadString(Setting_GatewayURL + "smssender.php?" + apiData);
                 var APIJsonResponse = System.Web.Helpers.Json.Decode(System.Uri.UnescapeDataString(apiResult));
 
                 // API Response: Array+Status
@@ -597,7 +643,7 @@ namespace FENRERIO
             string apiData = "userid=" + Uri.EscapeDataString(aUserID) + "&password=" + Uri.EscapeDataString(aUserPass) + "&source=" + Uri.EscapeDataString(aSourceID) + "&dest=" + Uri.EscapeDataString(MSISDN) + "&userdata=" + Uri.EscapeDataString(aMessageStr) + "&dnrequest=1&enableconcat=1&mpt=Outlook2013&mpl=" + Uri.EscapeDataString(fLicenceKeyStr) + "&mpv=" + Uri.EscapeDataString(Assembly.GetExecutingAssembly().GetName().Version.ToString());
 
             var webRequestData = new WebClient();
-            string apiResult = webRequestData.DownloadString("https://gw1.sms-gateway.example/smssender.php?" + apiData);
+            string apiResult = webRequestData.DownloadString(Setting_GatewayURL + "smssender.php?" + apiData);
 
             if (apiResult.IndexOf(apiSMSOK) == 0)
             {
