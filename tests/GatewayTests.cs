@@ -72,12 +72,18 @@ namespace FENRERIO.Tests
                 host.AddIn.sendSMS("demo", "demo", "", "+49 170 9999999", "nicht erreichbar");
                 Thread.Sleep(2100);
                 host.AddIn.sendSMS("demo", "demo", "", "0160 9876543", "noch offen");
+                host.AddIn.sendSMS("demo", "demo", "", "0160 9876543", "unbekannt und alt");
 
                 Outlook.MAPIFolder outbox = host.Folder(Outlook.OlDefaultFolders.olFolderOutbox);
+                Outlook.UserProperties properties = null;
                 foreach (SMSGatewayStub.Gateway.Message sent in host.Gateway.Messages)
                 {
-                    outbox.GetStorage("SMS " + sent.Id, Outlook.OlStorageIdentifierType.olIdentifyBySubject).UserProperties["LastDLRRequest"].Value = DateTime.Now.AddMinutes(-2);
+                    properties = outbox.GetStorage("SMS " + sent.Id, Outlook.OlStorageIdentifierType.olIdentifyBySubject).UserProperties;
+                    properties["LastDLRRequest"].Value = DateTime.Now.AddMinutes(-2);
                 }
+                // The gateway gives no answer for an unknown id; after two days the add-in stops asking.
+                properties["SMSID"].Value = "unbekannt";
+                properties["SendDate"].Value = DateTime.Now.AddDays(-3);
                 host.AddIn.cbTimerDLRPull(null);
 
                 string[] subjects = host.Folder(Outlook.OlDefaultFolders.olFolderInbox).Items.Cast<Outlook.MailItem>().Select(n => n.Subject).ToArray();

@@ -73,7 +73,12 @@ namespace SMSGatewayStub
             fListener.Prefixes.Add(lUrl);
             fListener.Start();
             new Thread(serve) { IsBackground = true }.Start();
-            Registry.SetValue("HKEY_CURRENT_USER\\Software\\NorreRen\\Office\\Outlook\\FENRERIO", "GatewayURL", lUrl);
+            // Flushed at once: Mono's registry writes its files only a while later.
+            using (RegistryKey lKey = Registry.CurrentUser.CreateSubKey("Software\\NorreRen\\Office\\Outlook\\FENRERIO"))
+            {
+                lKey.SetValue("GatewayURL", lUrl);
+                lKey.Flush();
+            }
             return lUrl;
         }
 
