@@ -11,8 +11,8 @@ using System.Text.RegularExpressions;
 namespace Microsoft.Office.Interop.Outlook
 {
     public enum OlDefaultFolders { olFolderOutbox = 4, olFolderInbox = 6, olFolderContacts = 10 }
-    public enum OlTableContents { olUserItems = 0, olHiddenItems = 1 }
-    public enum OlStorageIdentifierType { olIdentifyByEntryID = 0, olIdentifyByMessageClass = 1, olIdentifyBySubject = 2 }
+    public enum OlTableContents { olHiddenItems = 1 }
+    public enum OlStorageIdentifierType { olIdentifyBySubject = 2 }
     public enum OlUserPropertyType { olText = 1, olInteger = 20, olDateTime = 5 }
     public enum OlItemType { olMailItem = 0, olContactItem = 2 }
 
@@ -53,8 +53,7 @@ namespace Microsoft.Office.Interop.Outlook
 
         public NameSpace()
         {
-            AddressEntry me = new AddressEntry { Name = Environment.UserName, Address = Environment.UserName + "@localhost" };
-            CurrentUser = new Recipient { Name = me.Name, Address = me.Address, AddressEntry = me };
+            CurrentUser = new Recipient { AddressEntry = new AddressEntry { Address = Environment.UserName + "@localhost" } };
         }
 
         public Recipient CurrentUser { get; private set; }
@@ -98,8 +97,6 @@ namespace Microsoft.Office.Interop.Outlook
         private readonly MAPIFolder fFolder;
 
         internal _Items(MAPIFolder folder) { fFolder = folder; }
-
-        public int Count { get { lock (fFolder.fItems) return fFolder.fItems.Count; } }
 
         public object Add(object type)
         {
@@ -162,16 +159,16 @@ namespace Microsoft.Office.Interop.Outlook
         {
             lock (Parent.fItems)
             {
-                if (!Items.Contains(this)) Items.Add(this);
+                if (!Container.Contains(this)) Container.Add(this);
             }
         }
 
         public void Delete()
         {
-            lock (Parent.fItems) Items.Remove(this);
+            lock (Parent.fItems) Container.Remove(this);
         }
 
-        internal virtual IList Items { get { return Parent.fItems; } }
+        internal virtual IList Container { get { return Parent.fItems; } }
     }
 
     public class StorageItem : OutlookItem
@@ -186,7 +183,7 @@ namespace Microsoft.Office.Interop.Outlook
         public string Subject { get; set; }
         public UserProperties UserProperties { get; private set; }
 
-        internal override IList Items { get { return Parent.fHidden; } }
+        internal override IList Container { get { return Parent.fHidden; } }
     }
 
     public class UserProperties
@@ -195,7 +192,7 @@ namespace Microsoft.Office.Interop.Outlook
 
         public UserProperty Add(string name, OlUserPropertyType type)
         {
-            return fProperties[name] = new UserProperty { Name = name, Type = type };
+            return fProperties[name] = new UserProperty();
         }
 
         public UserProperty this[string name]
@@ -206,8 +203,6 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class UserProperty
     {
-        public string Name { get; internal set; }
-        public OlUserPropertyType Type { get; internal set; }
         public dynamic Value { get; set; }
     }
 
@@ -242,14 +237,11 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class AddressEntry
     {
-        public string Name { get; set; }
         public string Address { get; set; }
     }
 
     public class Recipient
     {
-        public string Name { get; set; }
-        public string Address { get; set; }
         public AddressEntry AddressEntry { get; set; }
     }
 
@@ -257,7 +249,7 @@ namespace Microsoft.Office.Interop.Outlook
     {
         public Recipient Add(string name)
         {
-            Recipient recipient = new Recipient { Name = name, Address = name, AddressEntry = new AddressEntry { Name = name, Address = name } };
+            Recipient recipient = new Recipient { AddressEntry = new AddressEntry { Address = name } };
             base.Add(recipient);
             return recipient;
         }

@@ -9,8 +9,7 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class StartupObjectAttribute : Attribute
     {
-        public StartupObjectAttribute(int index) { Index = index; }
-        public int Index { get; private set; }
+        public StartupObjectAttribute(int index) { }
     }
 }
 
