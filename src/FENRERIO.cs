@@ -34,6 +34,7 @@ namespace FENRERIO
         private string fLicenceKeyStr;
         private System.Threading.Timer TimerStartupInit;
         private System.Threading.Timer TimerDLRPull;
+        private SynchronizationContext fMainThreadContext;
         private RibbonCustomManager Ribbon;
         private TripleDESCryptoServiceProvider TripleDes;
 
@@ -73,6 +74,7 @@ namespace FENRERIO
         private void FENRERIO_Startup(object sender, EventArgs e)
         {
             fInitialized = false;
+            fMainThreadContext = new WindowsFormsSynchronizationContext();
             TimerStartupInit = new System.Threading.Timer(cbTimerStartupInit);
             TimerStartupInit.Change(0, Timeout.Infinite);
 
@@ -80,8 +82,8 @@ namespace FENRERIO
 
         private void FENRERIO_Shutdown(object sender, EventArgs e)
         {
-            TimerDLRPull.Change(Timeout.Infinite, Timeout.Infinite);
-            TimerDLRPull.Dispose();
+            TimerDLRPull?.Change(Timeout.Infinite, Timeout.Infinite);
+            TimerDLRPull?.Dispose();
         }
 
         protected override Office.IRibbonExtensibility CreateRibbonExtensibilityObject()
@@ -114,7 +116,8 @@ namespace FENRERIO
 
             loadSettings();
 
-            TimerDLRPull = new System.Threading.Timer(cbTimerDLRPull);
+            // the Outlook object model may only be used on the host's main thread
+            TimerDLRPull = new System.Threading.Timer(state => fMainThreadContext.Post(cbTimerDLRPull, state));
             TimerDLRPull.Change(Setting_DLRPullStartupDelay, Setting_DLRPullIntervall);
 
             fInitialized = true;
@@ -131,7 +134,7 @@ namespace FENRERIO
                 {
                     Outlook.Row row = table.GetNextRow();
 
-                    if (row["Subject"].Substring(0, 3) == "SMS")
+                    if (row["Subject"].StartsWith("SMS", StringComparison.Ordinal))
                     {
                         Outlook.StorageItem oSMSStorage = outbox.GetStorage(row["Subject"], Outlook.OlStorageIdentifierType.olIdentifyBySubject);
                         try
@@ -227,6 +230,15 @@ namespace FENRERIO
                                             oSMSStorage.Delete();
                                             break;
 
+                                        default:
+                                            // no delivery state in the answer: given up after two days, like an unanswered request
+                                            if (CurDate > oSMSStorage.UserProperties["SendDate"].Value.AddDays(2))
+                                            {
+                                                oSMSStorage.Delete();
+                                                break;
+                                            }
+                                            goto case "1";
+
                                         case "1":
                                             oSMSStorage.UserProperties["LastDLRRequest"].Value = CurDate;
                                             oSMSStorage.UserProperties["DLRRequestCount"].Value = oSMSStorage.UserProperties["DLRRequestCount"].Value + 1;
@@ -235,6 +247,10 @@ namespace FENRERIO
                                     }
                                 }
                             }
+                        }
+                        catch (WebException)
+                        {
+                            // gateway not reached: the storage stays and is asked again on a later tick
                         }
                         catch (Exception ex)
                         {
@@ -304,6 +320,9 @@ namespace FENRERIO
             // Setting_UserID
             Setting_UserID = (string)Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "UserID", "");
 
+            // SetupValidated
+            Setting_Validated = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "IsValidated", 0));
+
             // Setting_UserPass
             Setting_UserPass = (string)Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "UserPass", "");
 
@@ -349,13 +368,10 @@ namespace FENRERIO
             Setting_UserContcatMaxMessageCount = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "UserContcatMaxMessageCount", 7));
             Setting_EnablePrepaidInfo = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "EnablePrepaidInfo", 1));
 
-            // SetupValidated
-            Setting_Validated = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "IsValidated", 0));
-
             Setting_AccInfoSenderEnabled = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "SenderEnabled", 1));
             Setting_AccInfoReceiverEnabled = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "ReveicerEnabled", 1));
             Setting_AccInfoPrepaidEnabled = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "PrepaidEnabled", 0));
-            Setting_AccInfoPrepaidBalance = Convert.ToDouble(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "PrepaidBalance", 0.0));
+            Setting_AccInfoPrepaidBalance = Convert.ToDouble(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "PrepaidBalance", 0.0), CultureInfo.InvariantCulture);
             Setting_AccInfoFixedSenderEnabled = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "FixedSenderEnabled", 0));
             Setting_AccInfoFixedSenderValue = (string)Registry.GetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "FixedSenderValue", "");
 
@@ -408,7 +424,7 @@ namespace FENRERIO
             Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "SenderEnabled", Setting_AccInfoSenderEnabled, RegistryValueKind.DWord);
             Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "ReveicerEnabled", Setting_AccInfoReceiverEnabled, RegistryValueKind.DWord);
             Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "PrepaidEnabled", Setting_AccInfoPrepaidEnabled, RegistryValueKind.DWord);
-            Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "PrepaidBalance", Setting_AccInfoPrepaidBalance, RegistryValueKind.QWord);
+            Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "PrepaidBalance", Setting_AccInfoPrepaidBalance.ToString(CultureInfo.InvariantCulture));
             Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "FixedSenderEnabled", Setting_AccInfoFixedSenderEnabled, RegistryValueKind.DWord);
             Registry.SetValue("HKEY_CURRENT_USER\\Software\\" + "NorreRen\\Office\\Outlook\\FENRERIO", "FixedSenderValue", Setting_AccInfoFixedSenderValue);
 
@@ -832,7 +848,7 @@ namespace FENRERIO
 
             if (Regex.IsMatch(CleanMSISDN, "^([0]{1,1}[1-9])"))
             {
-                CleanMSISDN = Regex.Replace(CleanMSISDN, @"^0", Setting_DefaultCountryPrefix);
+                CleanMSISDN = Regex.Replace(Regex.Replace(CleanMSISDN, @"^0", Setting_DefaultCountryPrefix), @"^\+", "00");
             }
 
             if (!Regex.IsMatch(CleanMSISDN, @"^[\+0-9]{4,30}"))
@@ -952,6 +968,7 @@ namespace FENRERIO
                 {
                     int msisdnleft = str.IndexOf('(');
                     int msisdnright = str.IndexOf(')');
+                    outNummer = "";
                     if (msisdnleft != -1 && msisdnright != -1)
                     {
                         outNummer = str.Substring(msisdnleft, msisdnright - msisdnleft);

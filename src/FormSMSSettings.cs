@@ -10,8 +10,8 @@ namespace FENRERIO
         private System.Windows.Forms.ToolTip fToolTip;
         private System.Windows.Forms.ToolTip fErrorToolTip;
         /// <summary>
-        /// True only after a successful login test in this dialog. It is cleared by edits to the
-        /// user ID or password and written to SetupValidated on save.
+        /// Starts as the stored SetupValidated and is set by a successful login test in this dialog.
+        /// It is cleared by edits to the user ID or password and written to SetupValidated on save.
         /// </summary>
         private bool   fSettingsValidated;
 
@@ -66,7 +66,6 @@ namespace FENRERIO
             tbUserPass.Text                         = Globals.FENRERIO.UserPass;
             tbSource.Text                           = Globals.FENRERIO.Source;
             tbMSISDN.Text                           = Globals.FENRERIO.MSISDN;
-            fSettingsValidated                      = Globals.FENRERIO.SetupValidated;
             cbUseSettingPass.Checked                = Globals.FENRERIO.EnableSettingPass;
             tbSettingPass.Text                      = Globals.FENRERIO.SettingPass;
             cbEnabledComposerSourceEditor.Checked   = Globals.FENRERIO.EnabledComposerSourceEditor;
@@ -86,6 +85,8 @@ namespace FENRERIO
             tbMSISDN_TextChanged(tbMSISDN,     null);
             tbSettingPass_TextChanged(tbSettingPass,     null);
             tbUserContcatMaxMessageCount_TextChanged(tbUserContcatMaxMessageCount, null);
+            // Read after those calls, since the user ID and password handlers clear it.
+            fSettingsValidated                      = Globals.FENRERIO.SetupValidated;
 
             RefreshUIByAccountAbilities();
 
@@ -122,16 +123,17 @@ namespace FENRERIO
             } else {
                 if ( Globals.FENRERIO.AccInfoFixedSenderEnabled ) {
                     // Stores the user's own sender ID in Globals before the fixed value overwrites
-                    // the box. The else branch and the save path rely on Globals.Source still
-                    // holding the user's value.
-                    Globals.FENRERIO.Source = tbSource.Text;
+                    // the box; a disabled box already shows the fixed value. The else branch and the
+                    // save path rely on Globals.Source still holding the user's value.
+                    if (tbSource.Enabled) Globals.FENRERIO.Source = tbSource.Text;
                     // Setting Text runs tbSource_TextChanged, so the fixed sender ID is validated
                     // like typed input.
                     tbSource.Text = Globals.FENRERIO.AccInfoFixedSenderValue;
                     tbSource.Enabled = false;
                     laFixedSenderInfo.Visible = true;
                 } else {
-                    tbSource.Text = Globals.FENRERIO.Source;
+                    // Only a box that showed the fixed value gets the user's own back; edits stay.
+                    if (!tbSource.Enabled) tbSource.Text = Globals.FENRERIO.Source;
                     tbSource.Enabled = true;
                     laFixedSenderInfo.Visible = false;
                 }

@@ -60,7 +60,7 @@ namespace FENRERIO.Tests
                 Assert.True(host.AddIn.parseMSISDN("+49 (0)171 / 234-5678", out clean, out error));
                 Assert.Equal("00491712345678", clean);
                 Assert.True(host.AddIn.parseMSISDN("0171 2345678", out clean, out error));
-                Assert.Equal("+491712345678", clean);
+                Assert.Equal("00491712345678", clean);
                 Assert.True(host.AddIn.parseMSISDN("0043 664 1234567", out clean, out error));
                 Assert.True(host.AddIn.parseMSISDN("0049 30 1234567", out clean, out error));
 
@@ -80,6 +80,8 @@ namespace FENRERIO.Tests
                 host.AddIn.loadSettings();
                 Assert.True(host.AddIn.parseMSISDN("12345", out clean, out error));
                 Assert.False(host.AddIn.parseMSISDN("0049 30 1234567", out clean, out error));
+                Assert.Equal(host.AddIn.getRessourceString("Error_MSISDNLandlineNotAllowed"), error);
+                Assert.False(host.AddIn.parseMSISDN("030 1234567", out clean, out error));
                 Assert.Equal(host.AddIn.getRessourceString("Error_MSISDNLandlineNotAllowed"), error);
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 using Outlook = Microsoft.Office.Interop.Outlook;
@@ -23,6 +24,24 @@ namespace FENRERIO.Tests
 
                 Assert.False(host.AddIn.refreshAccountInfo("prepaid", "falsch", out message));
                 Assert.Contains("Benutzerkennung oder Passwort falsch", message);
+
+                // In the settings dialog: a refresh keeps the sender the user typed, and the user's
+                // own sender under a fixed one.
+                host.AddIn.UserID = host.AddIn.UserPass = "demo";
+                host.AddIn.refreshAccountInfo("demo", "demo", out message);
+                FormSMSSettings settings = new FormSMSSettings();
+                settings.Show();
+                Application.DoEvents();
+                Control source = settings.Controls.Find("tbSource", true)[0];
+                source.Text = "Eigen";
+                settings.cbTimerRefreshAccountInfo(null);
+                Assert.Equal("Eigen", source.Text);
+                host.AddIn.UserID = host.AddIn.UserPass = "prepaid";
+                settings.cbTimerRefreshAccountInfo(null);
+                settings.cbTimerRefreshAccountInfo(null);
+                Assert.Equal("FENRERIO", source.Text);
+                Assert.Equal("Eigen", host.AddIn.Source);
+                settings.Close();
             }
         }
 
@@ -91,7 +110,21 @@ namespace FENRERIO.Tests
                 Outlook.Table table = outbox.GetTable("", Outlook.OlTableContents.olHiddenItems);
                 Assert.Equal("SMS " + host.Gateway.Messages[2].Id, table.GetNextRow()["Subject"]);
                 Assert.True(table.EndOfTable);
-                Assert.Equal(1, outbox.GetStorage("SMS " + host.Gateway.Messages[2].Id, Outlook.OlStorageIdentifierType.olIdentifyBySubject).UserProperties["DLRRequestCount"].Value);
+                properties = outbox.GetStorage("SMS " + host.Gateway.Messages[2].Id, Outlook.OlStorageIdentifierType.olIdentifyBySubject).UserProperties;
+                Assert.Equal(1, properties["DLRRequestCount"].Value);
+
+                // An answer without a delivery state is asked again later.
+                host.AddIn.UserPass = "falsch";
+                properties["LastDLRRequest"].Value = DateTime.Now.AddMinutes(-2);
+                host.AddIn.cbTimerDLRPull(null);
+                Assert.Equal(2, properties["DLRRequestCount"].Value);
+
+                // A gateway that cannot be reached loses no report.
+                host.Gateway.Stop();
+                properties["LastDLRRequest"].Value = DateTime.Now.AddMinutes(-10);
+                host.AddIn.cbTimerDLRPull(null);
+                Assert.False(outbox.GetTable("", Outlook.OlTableContents.olHiddenItems).EndOfTable);
+                Assert.Equal(2, host.Folder(Outlook.OlDefaultFolders.olFolderInbox).Items.Cast<Outlook.MailItem>().Count());
             }
         }
     }

@@ -1,9 +1,11 @@
 using System;
 using System.ComponentModel.Design;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 
@@ -46,6 +48,16 @@ namespace FENRERIO.Tests
         public Outlook.MAPIFolder Folder(Outlook.OlDefaultFolders folder)
         {
             return Outlook.Session.GetDefaultFolder(folder);
+        }
+
+        /// <summary>Runs <paramref name="action"/> and closes each message box it shows, as a user would.</summary>
+        public static void CloseMessageBoxes(Action action)
+        {
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) box.Close(); };
+                action();
+            }
         }
 
         public void Dispose()

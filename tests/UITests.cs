@@ -42,6 +42,13 @@ namespace FENRERIO.Tests
             {
                 host.AddIn.UserID = "demo";
                 host.AddIn.UserPass = "geheim";
+                host.AddIn.SetupValidated = true;
+                FormSMSSettings unchanged = new FormSMSSettings();
+                unchanged.Show();
+                Application.DoEvents();
+                ((Button)unchanged.Controls.Find("BuSaveSetup", true)[0]).PerformClick();
+                Assert.Equal(1, Microsoft.Win32.Registry.GetValue(TestHost.Key, "IsValidated", 0));
+
                 FormSMSSettings settings = new FormSMSSettings();
                 settings.Show();
                 Application.DoEvents();
@@ -78,6 +85,12 @@ namespace FENRERIO.Tests
                 table.GetNextRow();
                 Assert.True(table.EndOfTable);
                 Assert.True(composer.IsDisposed);
+
+                // A name that is no contact, after an entry with a number in parentheses.
+                string addresses = "", numbers = "";
+                bool valid = true;
+                TestHost.CloseMessageBoxes(() => valid = host.AddIn.validateAddresses("Erika Musterfrau(0171 2345678); Unbekannt", out addresses, out numbers));
+                Assert.False(valid);
             }
         }
     }

@@ -159,7 +159,8 @@ namespace SMSGatewayStub
         private string status(NameValueCollection aQuery)
         {
             Message lMessage = fMessages.FirstOrDefault(m => m.Id == aQuery["smsid"] && m.UserID == aQuery["userid"]);
-            if (login(aQuery) == null || lMessage == null) return "";
+            if (login(aQuery) == null) return "error:Benutzerkennung oder Passwort falsch";
+            if (lMessage == null) return "";
 
             string lDnec = "1", lDnrc = "0", lError = "";
             if (DateTime.Now - lMessage.Sent >= fDelay)
