@@ -50,7 +50,7 @@ namespace FENRERIO
             this.pBUserIDError = new System.Windows.Forms.PictureBox();
             this.llaSignUpLink = new System.Windows.Forms.LinkLabel();
             this.laSignUpDescription = new System.Windows.Forms.Label();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pBLogo = new System.Windows.Forms.PictureBox();
             this.laSignUpHeader = new System.Windows.Forms.Label();
             this.tbSource = new System.Windows.Forms.TextBox();
             this.laAccountSourceID = new System.Windows.Forms.Label();
@@ -63,7 +63,7 @@ namespace FENRERIO
             this.laAccountUserPass = new System.Windows.Forms.Label();
             this.laAccountUserID = new System.Windows.Forms.Label();
             this.PaAdvancedSettings = new System.Windows.Forms.Panel();
-            this.tbSettingPassError = new System.Windows.Forms.PictureBox();
+            this.pBSettingPassError = new System.Windows.Forms.PictureBox();
             this.pBUserContcatMaxMessageCountError = new System.Windows.Forms.PictureBox();
             this.cbEnablePrepaidInfo = new System.Windows.Forms.CheckBox();
             this.tbUserContcatMaxMessageCount = new System.Windows.Forms.TextBox();
@@ -85,9 +85,9 @@ namespace FENRERIO
             ((System.ComponentModel.ISupportInitialize)(this.pBSourceIDError)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBUserPassError)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBUserIDError)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pBLogo)).BeginInit();
             this.PaAdvancedSettings.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.tbSettingPassError)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pBSettingPassError)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBUserContcatMaxMessageCountError)).BeginInit();
             this.SuspendLayout();
             // 
@@ -205,7 +205,7 @@ namespace FENRERIO
             this.PaDefaultSettings.Controls.Add(this.pBUserIDError);
             this.PaDefaultSettings.Controls.Add(this.llaSignUpLink);
             this.PaDefaultSettings.Controls.Add(this.laSignUpDescription);
-            this.PaDefaultSettings.Controls.Add(this.pictureBox1);
+            this.PaDefaultSettings.Controls.Add(this.pBLogo);
             this.PaDefaultSettings.Controls.Add(this.laSignUpHeader);
             this.PaDefaultSettings.Controls.Add(this.tbSource);
             this.PaDefaultSettings.Controls.Add(this.laAccountSourceID);
@@ -328,17 +328,17 @@ namespace FENRERIO
             this.laSignUpDescription.TabIndex = 24;
             this.laSignUpDescription.Text = "Melden Sie sich schnell und einfach an.";
             // 
-            // pictureBox1
+            // pBLogo
             // 
-            this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
-            this.pictureBox1.Location = new System.Drawing.Point(15, 40);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(256, 54);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pictureBox1.TabIndex = 23;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.linkLabelMP_Click);
+            this.pBLogo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pBLogo.Image = ((System.Drawing.Image)(resources.GetObject("pBLogo.Image")));
+            this.pBLogo.Location = new System.Drawing.Point(15, 40);
+            this.pBLogo.Name = "pBLogo";
+            this.pBLogo.Size = new System.Drawing.Size(256, 54);
+            this.pBLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pBLogo.TabIndex = 23;
+            this.pBLogo.TabStop = false;
+            this.pBLogo.Click += new System.EventHandler(this.linkLabelMP_Click);
             // 
             // laSignUpHeader
             // 
@@ -442,7 +442,7 @@ namespace FENRERIO
             // PaAdvancedSettings
             // 
             this.PaAdvancedSettings.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.PaAdvancedSettings.Controls.Add(this.tbSettingPassError);
+            this.PaAdvancedSettings.Controls.Add(this.pBSettingPassError);
             this.PaAdvancedSettings.Controls.Add(this.pBUserContcatMaxMessageCountError);
             this.PaAdvancedSettings.Controls.Add(this.cbEnablePrepaidInfo);
             this.PaAdvancedSettings.Controls.Add(this.tbUserContcatMaxMessageCount);
@@ -463,15 +463,15 @@ namespace FENRERIO
             this.PaAdvancedSettings.TabIndex = 18;
             this.PaAdvancedSettings.Visible = false;
             // 
-            // tbSettingPassError
+            // pBSettingPassError
             // 
-            this.tbSettingPassError.Image = ((System.Drawing.Image)(resources.GetObject("tbSettingPassError.Image")));
-            this.tbSettingPassError.Location = new System.Drawing.Point(411, 61);
-            this.tbSettingPassError.Name = "tbSettingPassError";
-            this.tbSettingPassError.Size = new System.Drawing.Size(20, 20);
-            this.tbSettingPassError.TabIndex = 34;
-            this.tbSettingPassError.TabStop = false;
-            this.tbSettingPassError.Visible = false;
+            this.pBSettingPassError.Image = ((System.Drawing.Image)(resources.GetObject("pBSettingPassError.Image")));
+            this.pBSettingPassError.Location = new System.Drawing.Point(411, 61);
+            this.pBSettingPassError.Name = "pBSettingPassError";
+            this.pBSettingPassError.Size = new System.Drawing.Size(20, 20);
+            this.pBSettingPassError.TabIndex = 34;
+            this.pBSettingPassError.TabStop = false;
+            this.pBSettingPassError.Visible = false;
             // 
             // pBUserContcatMaxMessageCountError
             // 
@@ -649,10 +649,10 @@ namespace FENRERIO
             ((System.ComponentModel.ISupportInitialize)(this.pBSourceIDError)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBUserPassError)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBUserIDError)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pBLogo)).EndInit();
             this.PaAdvancedSettings.ResumeLayout(false);
             this.PaAdvancedSettings.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.tbSettingPassError)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pBSettingPassError)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBUserContcatMaxMessageCountError)).EndInit();
             this.ResumeLayout(false);
         }
@@ -665,7 +665,7 @@ namespace FENRERIO
         private System.Windows.Forms.Button BuCancelSetup;
         private System.Windows.Forms.Panel PaTop;
         private System.Windows.Forms.Panel PaDefaultSettings;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pBLogo;
         private System.Windows.Forms.Label laSignUpHeader;
         private System.Windows.Forms.TextBox tbSource;
         private System.Windows.Forms.Label laAccountSourceID;
@@ -705,7 +705,7 @@ namespace FENRERIO
         private System.Windows.Forms.Button BuAddPrepaidBalance;
         private System.Windows.Forms.Label laPrepaidBalance;
         private System.Windows.Forms.PictureBox pBUserContcatMaxMessageCountError;
-        private System.Windows.Forms.PictureBox tbSettingPassError;
+        private System.Windows.Forms.PictureBox pBSettingPassError;
         private System.Windows.Forms.Label laVersionInfo;
     }
 }

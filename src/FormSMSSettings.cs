@@ -308,8 +308,8 @@ namespace FENRERIO
             }
 
             // speicher advanced settings
-            if (tbSettingPassError.Visible) {
-                System.Windows.Forms.MessageBox.Show(fErrorToolTip.GetToolTip(tbSettingPassError),
+            if (pBSettingPassError.Visible) {
+                System.Windows.Forms.MessageBox.Show(fErrorToolTip.GetToolTip(pBSettingPassError),
                                                         getRessourceString("ErrorInputHeader"),
                                                         System.Windows.Forms.MessageBoxButtons.OK,
                                                         System.Windows.Forms.MessageBoxIcon.Exclamation);
@@ -481,13 +481,13 @@ namespace FENRERIO
 
         private void tbSettingPass_TextChanged(object sender, EventArgs e) {
             if (cbUseSettingPass.Checked && tbSettingPass.Text == "") {
-                if (tbSettingPassError.Visible == false) {
-                    tbSettingPassError.Visible = true;
+                if (pBSettingPassError.Visible == false) {
+                    pBSettingPassError.Visible = true;
                 }
-                fErrorToolTip.SetToolTip(tbSettingPassError, getRessourceString("SettingPassEmpty"));
+                fErrorToolTip.SetToolTip(pBSettingPassError, getRessourceString("SettingPassEmpty"));
             } else {
-                if (tbSettingPassError.Visible == true) {
-                    tbSettingPassError.Visible = false;
+                if (pBSettingPassError.Visible == true) {
+                    pBSettingPassError.Visible = false;
                 }
             }
         }
