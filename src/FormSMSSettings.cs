@@ -283,7 +283,7 @@ namespace FENRERIO
                 Globals.FENRERIO.UserPass                  = tbUserPass.Text;
 
                 // With a fixed sender the box shows the account's value. Skipping the write keeps
-                // the user's own sender ID, which was stored at 808.
+                // the user's own sender ID, which RefreshUIByAccountAbilities stored.
                 if (!Globals.FENRERIO.AccInfoFixedSenderEnabled) Globals.FENRERIO.Source = tbSource.Text;
 
                 Globals.FENRERIO.MSISDN                    = tbMSISDN.Text;
@@ -337,8 +337,9 @@ namespace FENRERIO
 
         private void BuCancelSetup_Click(object sender, EventArgs e) {
             if (PaDefaultSettings.Visible == true) {
-                // Globals may have changed while the dialog was open, for example Source at 808 or
-                // account info from a refresh. Reloading restores the stored state before closing.
+                // Globals may have changed while the dialog was open, for example Source in
+                // RefreshUIByAccountAbilities or account info from a refresh. Reloading restores the
+                // stored state before closing.
                 Globals.FENRERIO.loadSettings();
                 this.Close();
             } else {   // close advanced settings
@@ -451,8 +452,8 @@ namespace FENRERIO
             // invalid. The valid range is 1 to MaxContcatMessageCount, so "0" or "abc" shows the
             // icon.
             try {
-                int lTmp =  Convert.ToInt32(tbUserContcatMaxMessageCount.Text);
-                if ((lTmp < 1) || (lTmp > Globals.FENRERIO.MaxContcatMessageCount)) {
+                int lCount = Convert.ToInt32(tbUserContcatMaxMessageCount.Text);
+                if ((lCount < 1) || (lCount > Globals.FENRERIO.MaxContcatMessageCount)) {
                     if (this.pBUserContcatMaxMessageCountError.Visible == false) {
                         this.pBUserContcatMaxMessageCountError.Visible = true;
                     }
