@@ -453,9 +453,9 @@ namespace FENRERIO
                     oSMSStorage.UserProperties.Add("Receiver", Outlook.OlUserPropertyType.olText);
                     oSMSStorage.UserProperties["Receiver"].Value = aMSISDN;
                     oSMSStorage.UserProperties.Add("SendDate", Outlook.OlUserPropertyType.olDateTime);
-                    oSMSStorage.UserProperties["SendDate"].Value = Convert.ToDateTime(DateTime.Now);
+                    oSMSStorage.UserProperties["SendDate"].Value = DateTime.Now;
                     oSMSStorage.UserProperties.Add("LastDLRRequest", Outlook.OlUserPropertyType.olDateTime);
-                    oSMSStorage.UserProperties["LastDLRRequest"].Value = Convert.ToDateTime(DateTime.Now);
+                    oSMSStorage.UserProperties["LastDLRRequest"].Value = DateTime.Now;
                     oSMSStorage.UserProperties.Add("DLRRequestCount", Outlook.OlUserPropertyType.olInteger);
                     oSMSStorage.UserProperties["DLRRequestCount"].Value = 0;
 
@@ -565,9 +565,7 @@ namespace FENRERIO
                     // Prepaid Balance
                     if (APIJsonResponse.balance != null)
                     {
-                        var Setting_AccInfoPrepaidBalanceTemp = new CultureInfo("en-US", false).NumberFormat;
-
-                        Setting_AccInfoPrepaidBalance = Convert.ToDouble(APIJsonResponse.balance, Setting_AccInfoPrepaidBalanceTemp);
+                        Setting_AccInfoPrepaidBalance = Convert.ToDouble(APIJsonResponse.balance, new CultureInfo("en-US", false).NumberFormat);
 
                     }
                     else
@@ -663,9 +661,7 @@ namespace FENRERIO
 
             if (apiResult.IndexOf(apiSMSOK) == 0)
             {
-                string APISMSID = apiResult.Substring(7);
-
-                return APISMSID;
+                return apiResult.Substring(apiSMSOK.Length);
             }
             else if (apiResult.IndexOf(apiSMSERROR) == 0)
             {
@@ -686,7 +682,7 @@ namespace FENRERIO
             try
             {
                 Outlook.MAPIFolder inbox = Application.ActiveExplorer().Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderInbox);
-                Outlook.MailItem oNotice = ((Outlook._Items)inbox.Items).Add(Outlook.OlItemType.olMailItem) as Outlook.MailItem;
+                Outlook.MailItem oNotice = inbox.Items.Add(Outlook.OlItemType.olMailItem) as Outlook.MailItem;
 
                 Outlook.AddressEntry currentUser = Application.Session.CurrentUser.AddressEntry;
 
@@ -732,9 +728,7 @@ namespace FENRERIO
                     System.Math.Min(hash.Length, truncateHash.Length));
             }
 
-            hash = truncateHash;
-
-            return (hash);
+            return truncateHash;
         }
 
         private string DecryptData(string encryptedtext)
@@ -815,8 +809,7 @@ namespace FENRERIO
 
         public SMSData parseMessage(string aMessage)
         {
-            SMSData newSMSData = new SMSData(aMessage);
-            return newSMSData;
+            return new SMSData(aMessage);
         }
 
         public bool parseMSISDN(string aMSISDN, out string CleanMSISDN, out string ParseError)

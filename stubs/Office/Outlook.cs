@@ -92,11 +92,11 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class Folder : MAPIFolder { }
 
-    public class _Items : IEnumerable
+    public class Items : IEnumerable
     {
         private readonly MAPIFolder fFolder;
 
-        internal _Items(MAPIFolder folder) { fFolder = folder; }
+        internal Items(MAPIFolder folder) { fFolder = folder; }
 
         public object Add(object type)
         {
@@ -120,11 +120,6 @@ namespace Microsoft.Office.Interop.Outlook
         {
             lock (fFolder.fItems) return fFolder.fItems.ToArray().GetEnumerator();
         }
-    }
-
-    public class Items : _Items
-    {
-        internal Items(MAPIFolder folder) : base(folder) { }
     }
 
     public class Table
