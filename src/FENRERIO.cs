@@ -913,7 +913,7 @@ namespace FENRERIO
 
             NomalisedAddresses = "";
             NomalisedMSISDNList = "";
-            Outlook.Folder canf = Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts) as Outlook.Folder;
+            Outlook.Folder contacts = Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts) as Outlook.Folder;
 
             string str = "";
             string outAdress = "";
@@ -969,7 +969,7 @@ namespace FENRERIO
                     }
 
                     contactfound = false;
-                    Outlook.ContactItem oContact = canf.Items.Find("[FullName] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
+                    Outlook.ContactItem oContact = contacts.Items.Find("[FullName] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
                     if (oContact != null)
                     {
                         contactfound = true;
@@ -977,7 +977,7 @@ namespace FENRERIO
 
                     if (!contactfound)
                     {
-                        oContact = canf.Items.Find("[FirstName] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
+                        oContact = contacts.Items.Find("[FirstName] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
                         if (oContact != null)
                         {
                             contactfound = true;
@@ -986,7 +986,7 @@ namespace FENRERIO
 
                     if (!contactfound)
                     {
-                        oContact = canf.Items.Find("[LastName] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
+                        oContact = contacts.Items.Find("[LastName] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
                         if (oContact != null)
                         {
                             contactfound = true;
@@ -995,7 +995,7 @@ namespace FENRERIO
 
                     if (!contactfound)
                     {
-                        oContact = canf.Items.Find("[Email1Address] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
+                        oContact = contacts.Items.Find("[Email1Address] = '" + str.Replace("'", "''") + "'") as Outlook.ContactItem;
                         if (oContact != null)
                         {
                             contactfound = true;
@@ -1004,7 +1004,7 @@ namespace FENRERIO
 
                     if (!contactfound)
                     {
-                        oContact = canf.Items.Find("[MobileTelephoneNumber] = '" + outNummer.Replace("'", "''") + "'") as Outlook.ContactItem;
+                        oContact = contacts.Items.Find("[MobileTelephoneNumber] = '" + outNummer.Replace("'", "''") + "'") as Outlook.ContactItem;
                         if (oContact != null)
                         {
                             contactfound = true;
