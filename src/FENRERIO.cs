@@ -1207,7 +1207,7 @@ namespace FENRERIO
             }
             else
             {
-                return Properties.Resources.ResourceManager.GetString(aStrID);
+                return ressStr;
             }
         }
 
